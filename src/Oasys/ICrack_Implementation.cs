@@ -1,0 +1,10 @@
+using Oasys.Collections;
+using Oasys.AdSec;
+using Oasys.AdSec.Reinforcement;
+using Oasys.AdSec.Reinforcement.Groups;
+
+namespace Oasys {
+	namespace AdSec {
+		internal partial class ICrack_Implementation : INativeWrapper, ICrack {}
+	}
+}

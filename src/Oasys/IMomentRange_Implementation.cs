@@ -1,0 +1,7 @@
+using Oasys.AdSec;
+
+namespace Oasys {
+	namespace AdSec {
+		internal partial class IMomentRange_Implementation : INativeWrapper, IMomentRange {}
+	}
+}

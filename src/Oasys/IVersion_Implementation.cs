@@ -1,0 +1,7 @@
+using Oasys.AdSec;
+
+namespace Oasys {
+	namespace AdSec {
+		internal partial class IVersion_Implementation : INativeWrapper, IVersion {}
+	}
+}
