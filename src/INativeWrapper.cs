@@ -23,6 +23,12 @@ internal abstract partial class INativeWrapper : IDisposable
 			throw new InvalidOperationException("Only the thread that created an API object may call functions on it.");
 	}
 
+	// drops the handle to the native object; nothing in this library creates one
+	internal unsafe void ReleaseNative()
+	{
+		native_ptr = null;
+	}
+
 	internal void DisableThreadCheck()
 	{
 		thread_check_enabled = false;

@@ -13,6 +13,8 @@ namespace Oasys
 			internal partial class ICover_Implementation : INativeWrapper, AdSec.Reinforcement.ICover {
 				public ICover_Implementation() : base() {
 				}
+
+				public OasysUnits.Length UniformCover { get; set; }
 			}
 		}
 	}

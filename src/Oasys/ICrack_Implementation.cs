@@ -5,6 +5,9 @@ using Oasys.AdSec.Reinforcement.Groups;
 
 namespace Oasys {
 	namespace AdSec {
-		internal partial class ICrack_Implementation : INativeWrapper, ICrack {}
+		internal partial class ICrack_Implementation : INativeWrapper, ICrack {
+			public OasysUnits.Length Width { get; internal set; }
+			public Oasys.Profiles.IPoint Position { get; internal set; }
+		}
 	}
 }

@@ -5,6 +5,9 @@ namespace Oasys
 {
     namespace AdSec
     {
-        internal partial class ISubComponent_Implementation:INativeWrapper, AdSec.ISubComponent{}
+        internal partial class ISubComponent_Implementation:INativeWrapper, AdSec.ISubComponent{
+            public Oasys.Profiles.IPoint Offset { get; internal set; }
+            public ISection Section { get; internal set; }
+        }
 	}
 }

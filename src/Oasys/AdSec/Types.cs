@@ -612,3 +612,140 @@ namespace Oasys.AdSec.Reinforcement.Preloads
 	}
 
 }
+
+
+namespace Oasys.AdSec
+{
+	public interface IVersion
+	{
+	}
+
+}
+
+namespace Oasys.AdSec.IO
+{
+	public interface IJsonParser
+	{
+	}
+
+}
+
+namespace Oasys.AdSec.DesignCode
+{
+	public interface IDesignCode
+	{
+	}
+
+}
+
+namespace Oasys.AdSec.Materials
+{
+	public interface IReinforcement : Oasys.AdSec.Materials.IMaterial
+	{
+	}
+
+	public interface IFrp : Oasys.AdSec.Materials.IMaterial
+	{
+		/// <summary>An FRP material, linear in tension up to its failure strain and strength, with no compression.</summary>
+		/// <param name="partialFactor">divides the strength of the Strength curve</param>
+		/// <param name="temperatureReduction">(temperature, reduction factor) pairs kept with the material</param>
+		public static IFrp Create(OasysUnits.Strain failureStrain, OasysUnits.Pressure strength, double partialFactor = 1.0,
+			System.Collections.Generic.IEnumerable<(double temperature, double reductionFactor)> temperatureReduction = null)
+		{
+			return new IFrp_Implementation(failureStrain, strength, partialFactor, temperatureReduction);
+		}
+	}
+
+}
+
+namespace Oasys.AdSec.Reinforcement.Groups
+{
+	public interface IFace
+	{
+	}
+
+}
+
+namespace Oasys.AdSec.Reinforcement.Preloads
+{
+	public interface IPreload
+	{
+	}
+
+}
+
+namespace Oasys.Collections
+{
+	public interface IList<T> : System.Collections.Generic.IList<T>
+	{
+	}
+
+}
+
+namespace Oasys.Geometry.Paths2D
+{
+	public interface IPath<TPoint>
+	{
+	}
+
+	public interface IPathSegment<TPoint>
+	{
+	}
+
+	public interface IArcSegment<TPoint> : Oasys.Geometry.Paths2D.IPathSegment<TPoint>
+	{
+	}
+
+	public interface ILineSegment<TPoint> : Oasys.Geometry.Paths2D.IPathSegment<TPoint>
+	{
+	}
+
+}
+
+namespace Oasys.Profiles
+{
+	public interface IPoint
+	{
+	}
+
+	public interface IProfile
+	{
+	}
+
+	public interface IAngleProfile : Oasys.Profiles.IProfile
+	{
+	}
+
+	public interface ICatalogueProfile : Oasys.Profiles.IProfile
+	{
+	}
+
+	public interface IChannelProfile : Oasys.Profiles.IProfile
+	{
+	}
+
+	public interface ICircleHollowProfile : Oasys.Profiles.IProfile
+	{
+	}
+
+	public interface ICircleProfile : Oasys.Profiles.IProfile
+	{
+	}
+
+	public interface ICruciformSymmetricalProfile : Oasys.Profiles.IProfile
+	{
+	}
+
+	public interface IFlange
+	{
+	}
+
+	public interface IWeb
+	{
+	}
+
+	public interface IWebConstant : Oasys.Profiles.IWeb
+	{
+	}
+
+}

@@ -142,24 +142,9 @@ namespace Oasys.AdSec.Mesh
 
 namespace Oasys.AdSec.Materials.StressStrainCurves
 {
-    internal class IStressStrainCurve_Implementation : INativeWrapper, IStressStrainCurve
-    {
-        public IStressStrainCurve_Implementation() : base() { }
-    }
-
-    internal class IBilinearStressStrainCurve_Implementation : IStressStrainCurve_Implementation, IBilinearStressStrainCurve
-    {
-        public IBilinearStressStrainCurve_Implementation() : base() { }
-    }
-
     internal class IFibModelCodeStressStrainCurve_Implementation : IStressStrainCurve_Implementation, IFibModelCodeStressStrainCurve
     {
         public IFibModelCodeStressStrainCurve_Implementation() : base() { }
-    }
-
-    internal class ILinearStressStrainCurve_Implementation : IStressStrainCurve_Implementation, ILinearStressStrainCurve
-    {
-        public ILinearStressStrainCurve_Implementation() : base() { }
     }
 
     internal class IManderConfinedStressStrainCurve_Implementation : IStressStrainCurve_Implementation, IManderConfinedStressStrainCurve
@@ -170,11 +155,6 @@ namespace Oasys.AdSec.Materials.StressStrainCurves
     internal class IManderStressStrainCurve_Implementation : IStressStrainCurve_Implementation, IManderStressStrainCurve
     {
         public IManderStressStrainCurve_Implementation() : base() { }
-    }
-
-    internal class IParabolaRectangleStressStrainCurve_Implementation : IStressStrainCurve_Implementation, IParabolaRectangleStressStrainCurve
-    {
-        public IParabolaRectangleStressStrainCurve_Implementation() : base() { }
     }
 
     internal class IParkStressStrainCurve_Implementation : IStressStrainCurve_Implementation, IParkStressStrainCurve
@@ -190,11 +170,6 @@ namespace Oasys.AdSec.Materials.StressStrainCurves
     internal class IRectangularStressStrainCurve_Implementation : IStressStrainCurve_Implementation, IRectangularStressStrainCurve
     {
         public IRectangularStressStrainCurve_Implementation() : base() { }
-    }
-
-    internal class IStressStrainPoint_Implementation : INativeWrapper, IStressStrainPoint
-    {
-        public IStressStrainPoint_Implementation() : base() { }
     }
 }
 

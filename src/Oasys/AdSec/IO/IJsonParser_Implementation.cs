@@ -11,5 +11,12 @@ namespace Oasys.AdSec.IO
         internal IJsonParser_Implementation()
         {
         }
+
+        internal IJsonParser_Implementation(string json)
+        {
+            Json = json;
+        }
+
+        internal string Json { get; }
     }
 }

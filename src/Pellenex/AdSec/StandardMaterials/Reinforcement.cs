@@ -1,6 +1,8 @@
-using Pellenex.AdSec.Materials;
+using Oasys.AdSec.Materials;
+// the grades below name Strength by another version's name of this namespace root
+using Pellenex = Oasys;
 
-namespace Pellenex.AdSec.StandardMaterials
+namespace Oasys.AdSec.StandardMaterials
 {
   public partial interface Reinforcement
   {
