@@ -41,7 +41,7 @@ namespace ConcreteSectionApi.Tests
             AssertFollowsModel(Concrete.ACI318.Edition_2002.US.psi_4000, 4000 * PoundForcePerSquareInchInMegapascals);
             AssertFollowsModel(Concrete.ACI318.Edition_2002.Metric.MPa_25, 25);
             AssertFollowsModel(Concrete.AS3600.Edition_2009.MPA40, 40);
-            AssertFollowsModel(Concrete.BS8110.Edition_2005.C30_37, 37);
+            AssertFollowsModel(Concrete.BS8110.Edition_2005.C30_37, 30);
             AssertFollowsModel(Concrete.BS8110.Edition_1985.C40, 0.8 * 40);
         }
 

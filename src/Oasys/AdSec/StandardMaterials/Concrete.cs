@@ -336,39 +336,39 @@ namespace Oasys.AdSec.StandardMaterials
       {
         #region Strength_MPa
         /// <summary>
-        /// The first number of the name is assigned to CompressiveStrengthCharCube and the second
-        /// to CompressiveStrengthCharCylinder; for example, C6_8 gives 6 and 8 MPa. If either
+        /// The first number of the name is assigned to CompressiveStrengthCharCylinder and the second
+        /// to CompressiveStrengthCharCube; for example, C6_8 gives 6 and 8 MPa. If either
         /// number changes, change the name and the matching property together.
         /// </summary>
-        public static readonly IConcrete C6_8 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(6.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(8.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete C8_10 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(8.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(10.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete C12_15 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(12.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(15.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete C16_20 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(16.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(20.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete C20_25 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(20.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(25.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete C25_30 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(25.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(30.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete C28_35 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(28.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(35.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C6_8 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(6.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(8.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C8_10 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(8.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(10.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C12_15 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(12.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(15.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C16_20 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(16.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(20.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C20_25 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(20.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(25.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C25_30 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(25.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(30.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C28_35 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(28.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(35.0, Units.UnitStress.Megapascal), };
         /// <summary>
         /// The second number does not follow a fixed offset from the first, so each pair must be
         /// copied as listed. For example, C30_37 has a gap of 7, while C32_40 has a gap of 8.
         /// </summary>
-        public static readonly IConcrete C30_37 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(30.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(37.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete C32_40 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(32.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(40.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete C35_45 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(35.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(45.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete C40_50 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(40.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(50.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete C45_55 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(45.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(55.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete C50_60 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(50.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(60.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete C55_67 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(55.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(67.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete C60_75 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(60.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(75.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C30_37 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(30.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(37.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C32_40 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(32.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(40.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C35_45 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(35.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(45.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C40_50 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(40.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(50.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C45_55 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(45.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(55.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C50_60 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(50.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(60.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C55_67 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(55.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(67.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C60_75 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(60.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(75.0, Units.UnitStress.Megapascal), };
         /// <summary>
         /// Above the 60/75 pair the first number rises in steps of 10, from 70 to 100.
         /// </summary>
-        public static readonly IConcrete C70_85 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(70.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(85.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete C80_95 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(80.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(95.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete C90_105 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(90.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(105.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C70_85 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(70.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(85.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C80_95 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(80.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(95.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C90_105 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(90.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(105.0, Units.UnitStress.Megapascal), };
         /// <summary>
         /// This is the top grade of the edition, with values of 100 and 115 MPa.
         /// </summary>
-        public static readonly IConcrete C100_115 = new IConcrete_BS_2005 { CompressiveStrengthCharCube = new Units.Stress(100.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCylinder = new Units.Stress(115.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete C100_115 = new IConcrete_BS_2005 { CompressiveStrengthCharCylinder = new Units.Stress(100.0, Units.UnitStress.Megapascal), CompressiveStrengthCharCube = new Units.Stress(115.0, Units.UnitStress.Megapascal), };
         #endregion
       }
       #endregion
