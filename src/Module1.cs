@@ -295,7 +295,7 @@ internal partial class Module1
     internal static unsafe DateTime ConvertUnixSecondsToDateTime(long* from)
     {
         DateTimeOffset dateTimeOffset = DateTimeOffset.FromUnixTimeSeconds(*from);
-        return dateTimeOffset.DateTime;
+        return dateTimeOffset.UtcDateTime;
     }
 
     internal static unsafe long ConvertDateTimeToUnixSeconds(DateTime* from)

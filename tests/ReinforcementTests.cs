@@ -31,6 +31,7 @@ namespace ConcreteSectionApi.Tests
             IReinforcement bar = Reinforcement.Steel.EN1992.Part1_1.Edition_2004.NationalAnnex.GB.Edition_2014.S500B;
             AssertBilinear(bar.Serviceability, 500 / 200000.0, 500, 0.05, 500);
             AssertBilinear(bar.Strength, 500 / 1.15 / 200000, 500 / 1.15, 0.05, 500 / 1.15);
+            Assert.Equal(400, Reinforcement.Steel.AS3600.Edition_2001.Y400.Serviceability.StressAt(Strain.FromRatio(0.01)).Megapascals, 1e-9);
 
             IReinforcement tendon = Reinforcement.Tendon.EN1992.Part1_1.Edition_2004.NationalAnnex.GB.Edition_2014.Y1860S7;
             AssertBilinear(tendon.Serviceability, 0.9 * 1860 / 195000, 0.9 * 1860, 0.035, 1860);

@@ -39,7 +39,7 @@ namespace Oasys.AdSec.StandardMaterials
           /// <summary>
           /// AS 3600:2001 Class Y400
           /// </summary>
-          public static readonly IReinforcement Y400 = new IAS3600_Edition2001_Steel(Pellenex.AdSec.Materials.Strength.f500);
+          public static readonly IReinforcement Y400 = new IAS3600_Edition2001_Steel(Pellenex.AdSec.Materials.Strength.f400);
 
           /// <summary>
           /// AS 3600:2001 Class D500N
