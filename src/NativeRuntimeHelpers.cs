@@ -1,6 +1,6 @@
 using System;
 
-internal partial class Module1
+internal partial class NativeRuntimeHelpers
 {
     internal static unsafe void* PlacementNew(ulong size, void* _Where, j.__clr_placement_new_t tag)
     {
