@@ -78,6 +78,6 @@ namespace Oasys.AdSec.Materials
 	class IConcrete_HK_SDM_2013 : ConcreteByCylinderStrength { }
 	class IConcrete_IRC112_2011 : ConcreteByCylinderStrength { }
 	class IConcrete_IRS_1997 : ConcreteByCylinderStrength { }
-	class IConcrete_Rankine : ConcreteByCubeStrength { }
+	class IConcrete_IS456_2000 : ConcreteByCubeStrength { }
 	class IConcrete_S6_2014 : ConcreteByCylinderStrength { }
 }

@@ -1276,7 +1276,7 @@ namespace Oasys.AdSec.StandardMaterials
     #region IS456
     /// <summary>
     /// Grades use the same M-prefix as IRC112 and IRS but set CubeStrength, and they are built as
-    /// IConcrete_Rankine. Look a grade up by its full path, not by its label.
+    /// IConcrete_IS456_2000. Look a grade up by its full path, not by its label.
     /// </summary>
     public interface IS456
     {
@@ -1290,29 +1290,29 @@ namespace Oasys.AdSec.StandardMaterials
         /// <summary>
         /// M10 holds a CubeStrength of 10 MPa, the lowest value anywhere in the catalogue.
         /// </summary>
-        public static readonly IConcrete M10 = new IConcrete_Rankine { CubeStrength = new Units.Stress(10.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete M15 = new IConcrete_Rankine { CubeStrength = new Units.Stress(15.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete M10 = new IConcrete_IS456_2000 { CubeStrength = new Units.Stress(10.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete M15 = new IConcrete_IS456_2000 { CubeStrength = new Units.Stress(15.0, Units.UnitStress.Megapascal), };
         /// <summary>
         /// Under IRC112 and IRS, M20 sets a cylinder value, while here it sets a cube value. The
         /// same name and number therefore describe a different quantity.
         /// </summary>
-        public static readonly IConcrete M20 = new IConcrete_Rankine { CubeStrength = new Units.Stress(20.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete M25 = new IConcrete_Rankine { CubeStrength = new Units.Stress(25.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete M30 = new IConcrete_Rankine { CubeStrength = new Units.Stress(30.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete M35 = new IConcrete_Rankine { CubeStrength = new Units.Stress(35.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete M40 = new IConcrete_Rankine { CubeStrength = new Units.Stress(40.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete M45 = new IConcrete_Rankine { CubeStrength = new Units.Stress(45.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete M50 = new IConcrete_Rankine { CubeStrength = new Units.Stress(50.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete M55 = new IConcrete_Rankine { CubeStrength = new Units.Stress(55.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete M60 = new IConcrete_Rankine { CubeStrength = new Units.Stress(60.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete M65 = new IConcrete_Rankine { CubeStrength = new Units.Stress(65.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete M70 = new IConcrete_Rankine { CubeStrength = new Units.Stress(70.0, Units.UnitStress.Megapascal), };
-        public static readonly IConcrete M75 = new IConcrete_Rankine { CubeStrength = new Units.Stress(75.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete M20 = new IConcrete_IS456_2000 { CubeStrength = new Units.Stress(20.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete M25 = new IConcrete_IS456_2000 { CubeStrength = new Units.Stress(25.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete M30 = new IConcrete_IS456_2000 { CubeStrength = new Units.Stress(30.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete M35 = new IConcrete_IS456_2000 { CubeStrength = new Units.Stress(35.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete M40 = new IConcrete_IS456_2000 { CubeStrength = new Units.Stress(40.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete M45 = new IConcrete_IS456_2000 { CubeStrength = new Units.Stress(45.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete M50 = new IConcrete_IS456_2000 { CubeStrength = new Units.Stress(50.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete M55 = new IConcrete_IS456_2000 { CubeStrength = new Units.Stress(55.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete M60 = new IConcrete_IS456_2000 { CubeStrength = new Units.Stress(60.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete M65 = new IConcrete_IS456_2000 { CubeStrength = new Units.Stress(65.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete M70 = new IConcrete_IS456_2000 { CubeStrength = new Units.Stress(70.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete M75 = new IConcrete_IS456_2000 { CubeStrength = new Units.Stress(75.0, Units.UnitStress.Megapascal), };
         /// <summary>
         /// M80 tops this edition at 80 MPa. Keep new grades in ascending order with names matching
         /// their values.
         /// </summary>
-        public static readonly IConcrete M80 = new IConcrete_Rankine { CubeStrength = new Units.Stress(80.0, Units.UnitStress.Megapascal), };
+        public static readonly IConcrete M80 = new IConcrete_IS456_2000 { CubeStrength = new Units.Stress(80.0, Units.UnitStress.Megapascal), };
         #endregion
       }
       #endregion
