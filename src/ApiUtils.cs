@@ -44,8 +44,7 @@ public class ApiUtils
             {
                 templateArgumentStrings.Add(ToInterfaceTypeName2(arg));
             }
-            string joinedTemplateArgumentStrings = String.Join(", ", templateArgumentStrings);
-            templateArguments = "<" + joinedTemplateArgumentStrings + ">";
+            templateArguments = "<" + String.Join(", ", templateArgumentStrings) + ">";
         }
 
         // done
@@ -64,15 +63,13 @@ public class ApiUtils
         String dotNetTypeName = m.Groups[1].Value.Replace("::", ".");
         if (m.Groups[2].Length > 0)
         {
-            String templateArgStr = m.Groups[2].Value;
-            String[] templateArgNames = templateArgStr.Split(',');
+            String[] templateArgNames = m.Groups[2].Value.Split(',');
 
             Type templateDefinition = GetTypeOrThrow(dotNetTypeName + "`1");
             Type[] types = new Type[templateArgNames.Length];
             for (int i = 0; i < templateArgNames.Length; i++)
             {
-                Type type = GetApiType(templateArgNames[i]);
-                types[i] = type;
+                types[i] = GetApiType(templateArgNames[i]);
             }
             return templateDefinition.MakeGenericType(types);
         }

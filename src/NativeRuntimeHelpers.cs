@@ -58,7 +58,7 @@ internal partial class NativeRuntimeHelpers
 
     internal static unsafe ulong WideLengthFromMultiByte(sbyte* _str, ulong _count)
     {
-        if (_count > 2147483647)
+        if (_count > int.MaxValue)
         {
             throw new ArgumentOutOfRangeException("Size of string exceeds INT_MAX.");
         }
@@ -105,8 +105,8 @@ internal partial class NativeRuntimeHelpers
 
     internal static unsafe msclr.interop.details.gn* AllocateGnBufferDoubled(msclr.interop.details.gn* e, ulong _size)
     {
-        ulong num = ((_size <= unchecked((ulong)long.MaxValue)) ? (_size * 2) : ulong.MaxValue);
-        *((long*)e) = (long)acju(num);
+        ulong bytes = _size <= long.MaxValue ? _size * 2 : ulong.MaxValue;
+        *((long*)e) = (long)acju(bytes);
         return e;
     }
 
@@ -294,14 +294,12 @@ internal partial class NativeRuntimeHelpers
 
     internal static unsafe DateTime ConvertUnixSecondsToDateTime(long* from)
     {
-        DateTimeOffset dateTimeOffset = DateTimeOffset.FromUnixTimeSeconds(*from);
-        return dateTimeOffset.UtcDateTime;
+        return DateTimeOffset.FromUnixTimeSeconds(*from).UtcDateTime;
     }
 
     internal static unsafe long ConvertDateTimeToUnixSeconds(DateTime* from)
     {
-        DateTimeOffset dateTimeOffset = (DateTimeOffset)(*from);
-        return dateTimeOffset.ToUnixTimeSeconds();
+        return ((DateTimeOffset)(*from)).ToUnixTimeSeconds();
     }
 
     internal static unsafe void* PlacementNew(ulong size, void* _Where, dg.__clr_placement_new_t tag)
@@ -489,16 +487,16 @@ internal partial class NativeRuntimeHelpers
 
     internal static unsafe void SwapNatives(SDK.INative** _Left, SDK.INative** _Right)
     {
-        SDK.INative* intPtr = (SDK.INative*)*((long*)_Left);
+        SDK.INative* left = (SDK.INative*)*((long*)_Left);
         *((long*)_Left) = *((long*)_Right);
-        *((long*)_Right) = (long)intPtr;
+        *((long*)_Right) = (long)left;
     }
 
     internal static unsafe void SwapRefCountBases(NativeLayouts._Ref_count_base** _Left, NativeLayouts._Ref_count_base** _Right)
     {
-        NativeLayouts._Ref_count_base* intPtr = (NativeLayouts._Ref_count_base*)*((long*)_Left);
+        NativeLayouts._Ref_count_base* left = (NativeLayouts._Ref_count_base*)*((long*)_Left);
         *((long*)_Left) = *((long*)_Right);
-        *((long*)_Right) = (long)intPtr;
+        *((long*)_Right) = (long)left;
     }
 
     internal static unsafe NativeLayouts.jy* InitListPointer(NativeLayouts.jy* e, SDK.Oasys.Collections.IList* _Ptr_)
@@ -583,15 +581,15 @@ internal partial class NativeRuntimeHelpers
         {
             sse();
         }
-        ulong num = _Count * 16;
+        ulong bytes = _Count * 16;
         void* result;
-        if (num >= 4096)
+        if (bytes >= 4096)
         {
-            result = svn(num);
+            result = svn(bytes);
         }
-        else if (num != 0)
+        else if (bytes != 0)
         {
-            result = @new(num);
+            result = @new(bytes);
         }
         else
         {
@@ -665,7 +663,7 @@ internal partial class NativeRuntimeHelpers
 
     internal static unsafe string MakeStringFromChars(char* _src, ulong _count)
     {
-        if (_count > 2147483647)
+        if (_count > int.MaxValue)
         {
             throw new ArgumentOutOfRangeException("Size of string exceeds INT_MAX.");
         }
@@ -927,15 +925,15 @@ internal partial class NativeRuntimeHelpers
         {
             sse();
         }
-        ulong num = _Count * 8;
+        ulong bytes = _Count * 8;
         void* result;
-        if (num >= 4096)
+        if (bytes >= 4096)
         {
-            result = svn(num);
+            result = svn(bytes);
         }
-        else if (num != 0)
+        else if (bytes != 0)
         {
-            result = @new(num);
+            result = @new(bytes);
         }
         else
         {
@@ -965,15 +963,15 @@ internal partial class NativeRuntimeHelpers
         {
             sse();
         }
-        ulong num = _Count * 72;
+        ulong bytes = _Count * 72;
         void* result;
-        if (num >= 4096)
+        if (bytes >= 4096)
         {
-            result = svn(num);
+            result = svn(bytes);
         }
-        else if (num != 0)
+        else if (bytes != 0)
         {
-            result = @new(num);
+            result = @new(bytes);
         }
         else
         {
@@ -1023,16 +1021,16 @@ internal partial class NativeRuntimeHelpers
 
     internal static unsafe ulong ExchangeULong(ulong* _Dest, ulong* _Xchg)
     {
-        long num = *((long*)_Dest);
+        long old = *((long*)_Dest);
         *((long*)_Dest) = *((long*)_Xchg);
-        return (ulong)num;
+        return (ulong)old;
     }
 
     internal static unsafe ulong ExchangeULongAlt(ulong* _Dest, ulong* _Xchg)
     {
-        long num = *((long*)_Dest);
+        long old = *((long*)_Dest);
         *((long*)_Dest) = *((long*)_Xchg);
-        return (ulong)num;
+        return (ulong)old;
     }
 
     internal static unsafe void DeallocateQyNodes(NativeLayouts.ByteLimits* _Al, NativeLayouts.PointerHandle* _Ptr)
@@ -1057,9 +1055,9 @@ internal partial class NativeRuntimeHelpers
 
     internal static unsafe void SwapULong(ulong* _Left, ulong* _Right)
     {
-        ulong num = (ulong)(*((long*)_Left));
+        ulong left = (ulong)(*((long*)_Left));
         *((long*)_Left) = *((long*)_Right);
-        *((long*)_Right) = (long)num;
+        *((long*)_Right) = (long)left;
     }
 
     internal static unsafe void AssignCharPointer(char** _Obj, char** _Arg)
@@ -1069,9 +1067,9 @@ internal partial class NativeRuntimeHelpers
 
     internal static unsafe void SwapMrPointers(NativeLayouts.IteratorRef** _Left, NativeLayouts.IteratorRef** _Right)
     {
-        NativeLayouts.IteratorRef* intPtr = (NativeLayouts.IteratorRef*)*((long*)_Left);
+        NativeLayouts.IteratorRef* left = (NativeLayouts.IteratorRef*)*((long*)_Left);
         *((long*)_Left) = *((long*)_Right);
-        *((long*)_Right) = (long)intPtr;
+        *((long*)_Right) = (long)left;
     }
 
     internal static unsafe NativeLayouts.IteratorRef* DerefMrPointer(NativeLayouts.IteratorRef** _It)
@@ -1081,9 +1079,9 @@ internal partial class NativeRuntimeHelpers
 
     internal static unsafe void SwapQyPointers(NativeLayouts.PointerHandle** _Left, NativeLayouts.PointerHandle** _Right)
     {
-        NativeLayouts.PointerHandle* intPtr = (NativeLayouts.PointerHandle*)*((long*)_Left);
+        NativeLayouts.PointerHandle* left = (NativeLayouts.PointerHandle*)*((long*)_Left);
         *((long*)_Left) = *((long*)_Right);
-        *((long*)_Right) = (long)intPtr;
+        *((long*)_Right) = (long)left;
     }
 
     internal static ulong ScaleCountBy32(ulong _Count)
@@ -1143,15 +1141,15 @@ internal partial class NativeRuntimeHelpers
         {
             sse();
         }
-        ulong num = _Count * 2;
+        ulong bytes = _Count * 2;
         void* result;
-        if (num >= 4096)
+        if (bytes >= 4096)
         {
-            result = svn(num);
+            result = svn(bytes);
         }
-        else if (num != 0)
+        else if (bytes != 0)
         {
-            result = @new(num);
+            result = @new(bytes);
         }
         else
         {
@@ -1174,16 +1172,16 @@ internal partial class NativeRuntimeHelpers
 
     internal static unsafe void SwapMrPointersAlt(NativeLayouts.IteratorRef** _Left, NativeLayouts.IteratorRef** _Right)
     {
-        NativeLayouts.IteratorRef* intPtr = (NativeLayouts.IteratorRef*)*((long*)_Left);
+        NativeLayouts.IteratorRef* left = (NativeLayouts.IteratorRef*)*((long*)_Left);
         *((long*)_Left) = *((long*)_Right);
-        *((long*)_Right) = (long)intPtr;
+        *((long*)_Right) = (long)left;
     }
 
     internal static unsafe void SwapQyPointersAlt(NativeLayouts.PointerHandle** _Left, NativeLayouts.PointerHandle** _Right)
     {
-        NativeLayouts.PointerHandle* intPtr = (NativeLayouts.PointerHandle*)*((long*)_Left);
+        NativeLayouts.PointerHandle* left = (NativeLayouts.PointerHandle*)*((long*)_Left);
         *((long*)_Left) = *((long*)_Right);
-        *((long*)_Right) = (long)intPtr;
+        *((long*)_Right) = (long)left;
     }
 
     internal static unsafe NativeLayouts.ByteLimits* ReturnQjFromQl(NativeLayouts.ByteLimits* e, NativeLayouts.ql* s)

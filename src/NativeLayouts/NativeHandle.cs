@@ -7,7 +7,6 @@ namespace NativeLayouts
     [NativeCppClass]
     internal struct NativeHandle
     {
-        // FIELDS
         private long storage;
     }
 }

@@ -18,8 +18,7 @@ namespace Oasys
 				throw new ArgumentException("Insufficient space in the destination array");
 			for (int i = arrayIndex; i < Count + arrayIndex; i++)
 			{
-				T item = this[i - arrayIndex];
-				array[i] = item;
+				array[i] = this[i - arrayIndex];
 			}
 		}
 		public virtual IEnumerator GetEnumerator()

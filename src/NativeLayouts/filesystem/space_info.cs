@@ -8,7 +8,6 @@ namespace NativeLayouts.filesystem
     [UnsafeValueType]
     internal struct space_info
     {
-        // FIELDS
         private long storage;
     }
 }

@@ -7,7 +7,6 @@ namespace NativeLayouts.pmr
     [NativeCppClass]
     internal struct memory_resource
     {
-        // FIELDS
         private long storage;
     }
 }

@@ -6,10 +6,8 @@ namespace Oasys.Collections
 {
     internal partial class IList_Implementation<T> : INativeWrapper, System.Collections.Generic.IList<T>
     {
-        // LOCAL CLASS
         private partial class Enumerator : System.Collections.Generic.IEnumerator<T>
         {
-            // PROPERTY get_Current
             public T Current
             {
                 get
@@ -20,12 +18,10 @@ namespace Oasys.Collections
                 }
             }
 
-            // PROPERTY get_Current2
             public object Current2 { get { return Current; } }
 
             object System.Collections.IEnumerator.Current { get { return Current2; } }
 
-            // CONSTRUCTOR
             protected internal Enumerator(IList_Implementation<T> list)
             {
                 this.current_index_ = -1;
@@ -33,7 +29,6 @@ namespace Oasys.Collections
                 this.initial_change_count_ = list.change_count_;
             }
 
-            // FUNCTION MoveNext
             [return: MarshalAs(UnmanagedType.U1)]
             public virtual bool MoveNext()
             {
@@ -44,11 +39,9 @@ namespace Oasys.Collections
                 this.current_index_ = this.current_index_ + 1;
                 bool result = this.current_index_ < this.list_.Count;
                 GC.KeepAlive(this);
-                var result2 = result;
-                return result2;
+                return result;
             }
 
-            // FUNCTION Reset
             public virtual void Reset()
             {
                 if (this.list_.change_count_ != this.initial_change_count_)
@@ -58,12 +51,10 @@ namespace Oasys.Collections
                 this.current_index_ = -1;
             }
 
-            // FUNCTION Dispose
             protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
             {
             }
 
-            // FUNCTION Dispose
             public void Dispose()
             {
                 this.Dispose(true);

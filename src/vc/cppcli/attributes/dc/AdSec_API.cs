@@ -245,14 +245,14 @@ namespace Oasys.Collections {
       public T Current {
         get {
           T e = this.list_[this.current_index_];
-GC.KeepAlive(((Enumerator)this));
-return e;
+          GC.KeepAlive(this);
+          return e;
         }
       }
 
       object System.Collections.IEnumerator.Current {
         get {
-          return (object)this.Current;
+          return this.Current;
         }
       }
 
@@ -270,9 +270,8 @@ return e;
 
         this.current_index_ = this.current_index_+1;
         bool e = this.current_index_<this.list_.Count;
-GC.KeepAlive(((Enumerator)this));
-return e;
-        
+        GC.KeepAlive(this);
+        return e;
       }
 
       public virtual void Reset () {
@@ -288,8 +287,8 @@ return e;
 
       public void Dispose () {
         this.Dispose(true);
-GC.SuppressFinalize(((Enumerator)this));
-GC.KeepAlive(((Enumerator)this));
+        GC.SuppressFinalize(this);
+        GC.KeepAlive(this);
       }
     }
   }
